@@ -84,7 +84,7 @@ namespace nAPI
                 } while (s != null);
                 tr.Close();
                 // Renaming the log with a timestamp keeps the next run from reading it again.
-                File.Move(logPath, logPath.Replace(".txt", DateTime.Now.ToString(" (dd/MM/yyyy h.mm.ss)") + ".txt"));
+                File.Move(logPath, logPath.Replace(".txt", DateTime.Now.ToString(" (dd.MM.yyyy h.mm.ss)") + ".txt"));
             }
             catch (FileNotFoundException)
             {
