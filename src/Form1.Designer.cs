@@ -70,7 +70,6 @@ namespace nAPI
             this.treeView1.CheckBoxes = true;
             this.treeView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.treeView1.Name = "treeView1";
-            // Function order matters: zapisiKofiguraciju compares lines with Contains.
             this.treeView1.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             new System.Windows.Forms.TreeNode("Datoteke", new System.Windows.Forms.TreeNode[] {
                 funkcija("CreateFile", "lpFileName"), funkcija("DeleteFile", "lpFileName"),

@@ -65,9 +65,9 @@ namespace nAPI
                     else
                     {
                         // Leaves are collected depth-first, so siblings arrive next to each other.
-                        // A line is written only when the parent's text no longer appears in the
-                        // current line.
-                        if (konfiguracija.Contains(node.Parent.Text) == true)
+                        // A line is written only when the current line no longer starts with the
+                        // parent's text.
+                        if (konfiguracija.StartsWith(node.Parent.Text + " ") == true)
                             konfiguracija = konfiguracija + " " + provera;
                         else
                         {

@@ -45,6 +45,13 @@ namespace nAPI.Tests
             Assert.Equal(1, konfiguracija.zapisiKofiguraciju());
             Assert.Equal(new[] { "2 CreateFile lpFileName brojPoziva", "1 connect name", "1 send buf", "1 sendto to" }, File.ReadAllLines("nAPI.conf"));
             Assert.Equal("Datoteke CreateFile \r\nMreža", konfiguracija.pronadjiPotrebneKontrole());
+
+            // A group whose name stands inside the line before it still starts its own line.
+            TreeView obrnuto = new TreeView();
+            obrnuto.Nodes.Add("Mreža").Nodes.Add("sendto").Nodes.Add("buf").Checked = true;
+            obrnuto.Nodes[0].Nodes.Add("send").Nodes.Add("buf").Checked = true;
+            Assert.Equal(1, new Konfiguracija(obrnuto).zapisiKofiguraciju());
+            Assert.Equal(new[] { "1 sendto buf", "1 send buf" }, File.ReadAllLines("nAPI.conf"));
         }
 
         [Fact]
