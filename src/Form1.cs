@@ -27,7 +27,7 @@ namespace nAPI
         private void button1_Click(object sender, EventArgs e)
         {
             Konfiguracija konfiguracija = new Konfiguracija(treeView1);
-            if (konfiguracija.zapisiKofiguraciju() == 0)
+            if (konfiguracija.zapisiKonfiguraciju() == 0)
             {
                 MessageBox.Show("Nije odabrana nijedna kontrola!", "Upozorenje!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

@@ -39,7 +39,7 @@ namespace nAPI
 
         }
 
-        public int zapisiKofiguraciju()
+        public int zapisiKonfiguraciju()
         {
             string konfiguracija = "";
             string provera;

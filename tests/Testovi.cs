@@ -33,7 +33,7 @@ namespace nAPI.Tests
         {
             TreeView tv = new Form1().treeView1;
             Konfiguracija konfiguracija = new Konfiguracija(tv);
-            Assert.Equal(0, konfiguracija.zapisiKofiguraciju());
+            Assert.Equal(0, konfiguracija.zapisiKonfiguraciju());
             Assert.Equal("", File.ReadAllText("nAPI.conf"));
 
             cvor(tv, "Datoteke", "CreateFile", "lpFileName").Checked = true;
@@ -42,7 +42,7 @@ namespace nAPI.Tests
             cvor(tv, "Mreža", "send", "buf").Checked = true;
             cvor(tv, "Mreža", "sendto", "to").Checked = true;
 
-            Assert.Equal(1, konfiguracija.zapisiKofiguraciju());
+            Assert.Equal(1, konfiguracija.zapisiKonfiguraciju());
             Assert.Equal(new[] { "2 CreateFile lpFileName brojPoziva", "1 connect name", "1 send buf", "1 sendto to" }, File.ReadAllLines("nAPI.conf"));
             Assert.Equal("Datoteke CreateFile \r\nMreža", konfiguracija.pronadjiPotrebneKontrole());
 
@@ -50,7 +50,7 @@ namespace nAPI.Tests
             TreeView obrnuto = new TreeView();
             obrnuto.Nodes.Add("Mreža").Nodes.Add("sendto").Nodes.Add("buf").Checked = true;
             obrnuto.Nodes[0].Nodes.Add("send").Nodes.Add("buf").Checked = true;
-            Assert.Equal(1, new Konfiguracija(obrnuto).zapisiKofiguraciju());
+            Assert.Equal(1, new Konfiguracija(obrnuto).zapisiKonfiguraciju());
             Assert.Equal(new[] { "1 sendto buf", "1 send buf" }, File.ReadAllLines("nAPI.conf"));
         }
 
