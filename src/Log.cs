@@ -53,8 +53,7 @@ namespace nAPI
                             {
                                 // An argument with a quote carries a byte-line count that starts
                                 // two characters after the quote.
-                                brojLinijaBajtovi = s.IndexOf("\"") + 2;
-                                brojLinijaBajtovi = int.Parse(s.Substring(brojLinijaBajtovi));
+                                brojLinijaBajtovi = int.Parse(s.Substring(s.IndexOf("\"") + 2));
                                 s = s.Substring(0, s.IndexOf("\""));
                                 temp += s;
                                 while (brojLinijaBajtovi > 0)
